@@ -1,0 +1,26 @@
+#pragma warning disable 1591
+
+namespace Oasis.Names.Specification.Ubl.Schema.Xsd.CommonAggregateComponents._2
+{
+	using System.Xml.Serialization;
+	using System.Xml.Schema;
+	using System;
+	using System.ComponentModel.DataAnnotations;
+	using System.Text.Json.Serialization;
+	
+	
+	/// <summary>
+	/// <para xml:lang="en">Actual Arrival Transport Event. Identification of
+	/// the place of arrival of a transport service.</para>
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "3.0.1185.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlRootAttribute("ActualArrivalTransportEvent", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+	public class ActualArrivalTransportEvent : TransportEventType
+	{
+	}
+}
+
+#pragma warning restore 1591
