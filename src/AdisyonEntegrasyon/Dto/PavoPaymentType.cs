@@ -19,4 +19,5 @@ public enum PavoPaymentType
     Advance = 20,
     Cuzdan = 21,
     Diger = 22,
+    MobilOdeme = 23,
 }

@@ -163,13 +163,13 @@ namespace AdisyonEntegrasyon.Services
                         if (pavoResp?.HasError == true)
                         {
                             _logger.Error("Sequence yenileme hatası: " + errorMessage);
-                            return new CompleteSaleResponse { Success = false, ErrorMessage = errorMessage };
+                            return new CompleteSaleResponse { Success = false, ErrorCode = pavoResp.ErrorCode, ErrorMessage = errorMessage };
                         }
                     }
                     else
                     {
                         _logger.Error($"Satış gönderimi hatası ({pavoResp.ErrorCode}): {errorMessage}");
-                        return new CompleteSaleResponse { Success = false, ErrorMessage = errorMessage };
+                        return new CompleteSaleResponse { Success = false, ErrorCode = pavoResp.ErrorCode, ErrorMessage = errorMessage };
                     }
                 }
 
