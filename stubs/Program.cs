@@ -1,0 +1,17 @@
+// Starts the stand-ins for the hosts AdisyonEntegrasyon talks to, each on loopback:
+//   dotnet run --project stubs -- [--db adisyon.db] [--sql-port 14333] [--user sa] [--password Adisyon.123] [file.sql ...]
+// The .sql files are run on the database at start, after schema.sql where the tables are missing.
+var options = new Dictionary<string, string>();
+var sqlFiles = new List<string>();
+for (int i = 0; i < args.Length; i++)
+{
+    if (args[i].StartsWith("--")) options[args[i][2..]] = args[++i];
+    else sqlFiles.Add(args[i]);
+}
+string Option(string name, string fallback) => options.TryGetValue(name, out var v) ? v : fallback;
+
+new SqlServerStandIn(Option("db", "adisyon.db"), Option("user", "sa"), Option("password", "Adisyon.123"), sqlFiles)
+    .Start(int.Parse(Option("sql-port", "14333")));
+
+Console.WriteLine("ready");
+await Task.Delay(Timeout.Infinite);
