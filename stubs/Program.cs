@@ -1,5 +1,7 @@
 // Starts the stand-ins for the hosts AdisyonEntegrasyon talks to, each on loopback:
-//   dotnet run --project stubs -- [--db adisyon.db] [--sql-port 14333] [--user sa] [--password Adisyon.123] [file.sql ...]
+//   dotnet run --project stubs -- [--db adisyon.db] [--sql-port 14333] [--user sa] [--password Adisyon.123]
+//     [--pavo-port 15443] [--pavo-serial PAV00000001] [--pavo-payment 1] [file.sql ...]
+// --pavo-payment is the terminal's payment type code for the sales it takes (1 cash, 2 credit card).
 // The .sql files are run on the database at start, after schema.sql where the tables are missing.
 var options = new Dictionary<string, string>();
 var sqlFiles = new List<string>();
@@ -12,6 +14,8 @@ string Option(string name, string fallback) => options.TryGetValue(name, out var
 
 new SqlServerStandIn(Option("db", "adisyon.db"), Option("user", "sa"), Option("password", "Adisyon.123"), sqlFiles)
     .Start(int.Parse(Option("sql-port", "14333")));
+await new PavoTerminalStandIn(Option("pavo-serial", "PAV00000001"), int.Parse(Option("pavo-payment", "1")))
+    .StartAsync(int.Parse(Option("pavo-port", "15443")));
 
 Console.WriteLine("ready");
 await Task.Delay(Timeout.Infinite);

@@ -86,9 +86,10 @@ namespace AdisyonEntegrasyon
                 }
 
                 // The third argument selects a cancel of an earlier sale; any other value, or
-                // none, sends a new sale.
+                // none, sends a new sale. A sale records the terminal's serial number as
+                // OKCCihazNo, so a cancel looks the bill up by that serial number.
                 int resultCode = isIade
-                    ? await SatisIade(connection, pavoService, adisyonId, cihazNo, log)
+                    ? await SatisIade(connection, pavoService, adisyonId, selectedDevice.SerialNumber, log)
                     : await SatisGonder(connection, pavoService, adisyonId, log);
 
                 if (resultCode == 0)

@@ -23,7 +23,7 @@ public sealed class ProgramRun : IDisposable
             Directory.CreateDirectory(Path.GetDirectoryName(target)!);
             File.Copy(file, target);
         }
-        var json = JsonNode.Parse(File.ReadAllText(SettingsPath))!;
+        var json = JsonNode.Parse(File.ReadAllText(Path.Combine(Root, "src", "AdisyonEntegrasyon", "appsettings.json")))!;
         settings?.Invoke(json);
         File.WriteAllText(SettingsPath, json.ToJsonString());
     }
