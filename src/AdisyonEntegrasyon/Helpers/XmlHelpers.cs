@@ -8,17 +8,17 @@ namespace AdisyonEntegrasyon.Helpers
     public static class XmlHelpers
     {
         /// <summary>
-        /// Serializes by the static type T, not the runtime type of the object. StringWriter
-        /// reports UTF-16, so the XML declaration states utf-16 whatever encoding the string is
-        /// later saved in.
+        /// Serializes by the static type T, not the runtime type of the object. The text is written
+        /// as UTF-8, so the XML declaration states utf-8, the encoding the text is sent in.
         /// </summary>
         public static string SerializeToXmlString<T>(T objectToSerialize, XmlSerializerNamespaces namespaces)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(T));
-            using (StringWriter stringWriter = new StringWriter())
+            using (MemoryStream stream = new MemoryStream())
+            using (StreamWriter stringWriter = new StreamWriter(stream, new System.Text.UTF8Encoding(false)))
             {
                 serializer.Serialize(stringWriter, objectToSerialize, namespaces);
-                string xmlString = stringWriter.ToString();
+                string xmlString = System.Text.Encoding.UTF8.GetString(stream.ToArray());
 
                 return xmlString;
             }

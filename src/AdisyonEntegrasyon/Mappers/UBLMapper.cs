@@ -216,9 +216,9 @@ namespace AdisyonEntegrasyon.Mappers
                             {
                                 new TaxSubtotalType
                                 {
-                                    // TaxableAmount here holds the tax-inclusive sum, and
-                                    // MapTaxTotal sums exactly this value per rate.
-                                    TaxableAmount = new TaxableAmountType { Value = satir.KDVHaricTutar + satir.KdvTutari, CurrencyId = "TRY" },
+                                    // TaxableAmount holds the net amount, and MapTaxTotal sums
+                                    // exactly this value per rate.
+                                    TaxableAmount = new TaxableAmountType { Value = satir.KDVHaricTutar, CurrencyId = "TRY" },
                                     TaxAmount = new TaxAmountType { CurrencyId = "TRY", Value = kdvTutari },
                                     CalculationSequenceNumeric = new CalculationSequenceNumericType { Value = 1 },
                                     Percent = new PercentType { Value = satir.KdvOran },
