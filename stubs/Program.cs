@@ -1,6 +1,8 @@
 // Starts the stand-ins for the hosts AdisyonEntegrasyon talks to, each on loopback:
 //   dotnet run --project stubs -- [--db adisyon.db] [--sql-port 14333] [--user sa] [--password Adisyon.123]
-//     [--pavo-port 15443] [--pavo-serial PAV00000001] [--pavo-payment 1] [file.sql ...]
+//     [--pavo-port 15443] [--pavo-serial PAV00000001] [--pavo-payment 1]
+//     [--zalmezo-port 15444] [--zalmezo-user adisyon] [--zalmezo-password adisyon123]
+//     [--zalmezo-store zalmezo-store] [--zalmezo-cert zalmezo-cert.pem] [file.sql ...]
 // --pavo-payment is the terminal's payment type code for the sales it takes (1 cash, 2 credit card).
 // The .sql files are run on the database at start, after schema.sql where the tables are missing.
 var options = new Dictionary<string, string>();
@@ -16,6 +18,8 @@ new SqlServerStandIn(Option("db", "adisyon.db"), Option("user", "sa"), Option("p
     .Start(int.Parse(Option("sql-port", "14333")));
 await new PavoTerminalStandIn(Option("pavo-serial", "PAV00000001"), int.Parse(Option("pavo-payment", "1")))
     .StartAsync(int.Parse(Option("pavo-port", "15443")));
+await new ZalmezoStandIn(Option("zalmezo-user", "adisyon"), Option("zalmezo-password", "adisyon123"), Option("zalmezo-store", "zalmezo-store"))
+    .StartAsync(int.Parse(Option("zalmezo-port", "15444")), Option("zalmezo-cert", "zalmezo-cert.pem"));
 
 Console.WriteLine("ready");
 await Task.Delay(Timeout.Infinite);

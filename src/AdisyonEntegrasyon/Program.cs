@@ -31,7 +31,7 @@ namespace AdisyonEntegrasyon
 
                 if (args.Length < 2)
                 {
-                    Console.WriteLine("Kullanım: AdisyonEntegrasyon.exe <AdisyonID> <CihazNo> [iade]");
+                    Console.WriteLine("Kullanım: AdisyonEntegrasyon.exe <AdisyonID> <CihazNo> [iade|eadisyon]");
                     return -1;
                 }
 
@@ -42,14 +42,6 @@ namespace AdisyonEntegrasyon
                 // Matching ignores case, so "IADE" and "Iade" both select a cancel.
                 bool isIade = args.Length > 2 && args[2].Equals("iade", StringComparison.OrdinalIgnoreCase);
                 bool isEAdisyon = args.Length > 2 && args[2].Equals("eadisyon", StringComparison.OrdinalIgnoreCase);
-
-                // The electronic billing path is refused here before settings or the database are
-                // touched, so ZALMEZOService is never reached from this entry point.
-                if (isEAdisyon)
-                {
-                    log.Information("E-Adisyon işlemleri için ZALMEZO gereklidir.");
-                    return -1;
-                }
 
                 var settings = JsonSerializer.Deserialize<Settings>(File.ReadAllText(configPath))!;
                 if (settings == null || settings.PosCihazlar == null || !settings.PosCihazlar.Any())
@@ -70,6 +62,26 @@ namespace AdisyonEntegrasyon
                 var connectionString = $"Server={settings.DatabaseServer};Database={settings.DatabaseName};User Id={settings.DatabaseUser};Password={settings.DatabasePassword};";
                 await using var connection = new SqlConnection(connectionString);
                 await connection.OpenAsync();
+
+                // The electronic billing path sends the bill to ZALMEZO instead of a terminal, so
+                // it needs the ZALMEZO settings and no pairing; the returned UUID goes into ALAN.
+                if (isEAdisyon && settings.ZALMEZO == null)
+                {
+                    log.Information("E-Adisyon işlemleri için ZALMEZO gereklidir.");
+                    return -1;
+                }
+                if (isEAdisyon)
+                {
+                    var (success, uuid, _) = await new ZALMEZOService(log, settings.ZALMEZO).AdisyonGonder(await AdisyonGetir(connection, adisyonId));
+                    if (!success)
+                    {
+                        log.Warning($"Adisyon {adisyonId} e-Adisyon olarak gönderilemedi.");
+                        return 55;
+                    }
+                    await connection.ExecuteAsync("UPDATE A_Adisyon SET ALAN=@ALAN WHERE ID=@ID", new { ALAN = uuid, ID = adisyonId });
+                    log.Information($"Adisyon {adisyonId} e-Adisyon olarak gönderildi: {uuid}");
+                    return 0;
+                }
 
                 var pavoService = new PavoService(log, settings, selectedDevice, configPath);
 
@@ -106,8 +118,8 @@ namespace AdisyonEntegrasyon
             catch (Exception ex)
             {
                 // Exit codes: 0 success, -1 usage or settings problem, 73 pairing failed, 33 or a
-                // terminal error code for a sale, 1 or 44 for a cancel, 99 for anything
-                // unexpected.
+                // terminal error code for a sale, 1 or 44 for a cancel, 55 when the e-Adisyon
+                // service refuses the bill, 99 for anything unexpected.
                 log.Fatal(ex, "Kritik hata oluştu.");
                 return 99;
             }

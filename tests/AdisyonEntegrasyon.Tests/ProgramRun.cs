@@ -12,6 +12,7 @@ public sealed class ProgramRun : IDisposable
     public string Dir { get; } = Directory.CreateTempSubdirectory("adisyon-run-").FullName;
     public string SettingsPath => Path.Combine(Dir, "appsettings.json");
     public string Output { get; private set; } = "";
+    public Dictionary<string, string> Environment { get; } = new();
 
     public ProgramRun(Action<JsonNode>? settings = null)
     {
@@ -45,6 +46,7 @@ public sealed class ProgramRun : IDisposable
         var start = new ProcessStartInfo("dotnet") { WorkingDirectory = Dir, RedirectStandardOutput = true, RedirectStandardError = true };
         start.ArgumentList.Add(Path.Combine(Dir, "AdisyonEntegrasyon.dll"));
         foreach (var a in args) start.ArgumentList.Add(a);
+        foreach (var (name, value) in Environment) start.Environment[name] = value;
         using var p = Process.Start(start)!;
         var err = p.StandardError.ReadToEndAsync();
         Output = p.StandardOutput.ReadToEnd() + err.Result;
