@@ -23,6 +23,16 @@ public class TerminalTests
     }
 
     [Fact]
+    public void PairingRefusedByTheTerminalExits73()
+    {
+        using var stubs = new StubHost();
+        using var run = new ProgramRun(s => { stubs.Point(s); s["PosCihazlar"]![0]!["SerialNumber"] = "PAV99999999"; });
+        Assert.Equal(73, run.Run("2001", "1"));
+        Assert.Contains("Seri numarası uyuşmazlığı.", run.Output);
+        Assert.False((bool)run.Settings["PosCihazlar"]![0]!["IsPaired"]!);
+    }
+
+    [Fact]
     public void SaleWritesThePaymentsAndNumbersIntoTheBill()
     {
         using var stubs = new StubHost();
