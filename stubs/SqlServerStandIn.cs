@@ -129,7 +129,8 @@ sealed class SqlServerStandIn
                         }
                         break;
                     case 0x01:
-                        Execute(db, Encoding.Unicode.GetString(data, BinaryPrimitives.ReadInt32LittleEndian(data), data.Length - BinaryPrimitives.ReadInt32LittleEndian(data)), new(), reply, false);
+                        // The statement text follows the ALL_HEADERS block, whose length leads it.
+                        Execute(db, Encoding.Unicode.GetString(data.AsSpan(BinaryPrimitives.ReadInt32LittleEndian(data))), new(), reply, false);
                         break;
                     case 0x03: Rpc(db, data, reply); break;
                     case 0x06: reply.Done(0xFD, DoneAttn, 0); break;

@@ -65,13 +65,13 @@ namespace AdisyonEntegrasyon
 
                 // The electronic billing path sends the bill to ZALMEZO instead of a terminal, so
                 // it needs the ZALMEZO settings and no pairing; the returned UUID goes into ALAN.
-                if (isEAdisyon && settings.ZALMEZO == null)
-                {
-                    log.Information("E-Adisyon işlemleri için ZALMEZO gereklidir.");
-                    return -1;
-                }
                 if (isEAdisyon)
                 {
+                    if (settings.ZALMEZO == null)
+                    {
+                        log.Information("E-Adisyon işlemleri için ZALMEZO gereklidir.");
+                        return -1;
+                    }
                     var (success, uuid, _) = await new ZALMEZOService(log, settings.ZALMEZO).AdisyonGonder(await AdisyonGetir(connection, adisyonId));
                     if (!success)
                     {

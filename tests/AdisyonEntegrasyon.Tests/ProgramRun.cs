@@ -16,8 +16,7 @@ public sealed class ProgramRun : IDisposable
 
     public ProgramRun(Action<JsonNode>? settings = null)
     {
-        var built = Path.Combine(Root, "src", "AdisyonEntegrasyon", "bin",
-            new DirectoryInfo(AppContext.BaseDirectory).Parent!.Name, "net10.0");
+        var built = BuildOutput(Path.Combine("src", "AdisyonEntegrasyon"));
         foreach (var file in Directory.GetFiles(built, "*", SearchOption.AllDirectories))
         {
             var target = Path.Combine(Dir, Path.GetRelativePath(built, file));
@@ -38,6 +37,10 @@ public sealed class ProgramRun : IDisposable
             return dir.FullName;
         }
     }
+
+    /// <summary>The output folder of a project of the repository, built in the tests' configuration.</summary>
+    public static string BuildOutput(string project) =>
+        Path.Combine(Root, project, "bin", new DirectoryInfo(AppContext.BaseDirectory).Parent!.Name, "net10.0");
 
     public JsonNode Settings => JsonNode.Parse(File.ReadAllText(SettingsPath))!;
 
