@@ -5,6 +5,8 @@
 //     [--zalmezo-store zalmezo-store] [--zalmezo-cert zalmezo-cert.pem] [file.sql ...]
 // --pavo-payment is the terminal's payment type code for the sales it takes (1 cash, 2 credit card).
 // The .sql files are run on the database at start, after schema.sql where the tables are missing.
+using System.Runtime.InteropServices;
+
 var options = new Dictionary<string, string>();
 var sqlFiles = new List<string>();
 for (int i = 0; i < args.Length; i++)
@@ -21,5 +23,9 @@ await new PavoTerminalStandIn(Option("pavo-serial", "PAV00000001"), int.Parse(Op
 await new ZalmezoStandIn(Option("zalmezo-user", "adisyon"), Option("zalmezo-password", "adisyon123"), Option("zalmezo-store", "zalmezo-store"))
     .StartAsync(int.Parse(Option("zalmezo-port", "15444")), Option("zalmezo-cert", "zalmezo-cert.pem"));
 
+// Ctrl+C or SIGTERM ends the whole process; the HTTPS hosts' own console lifetimes would only stop themselves.
+var stop = new TaskCompletionSource();
+using var onInterrupt = PosixSignalRegistration.Create(PosixSignal.SIGINT, _ => stop.TrySetResult());
+using var onTerminate = PosixSignalRegistration.Create(PosixSignal.SIGTERM, _ => stop.TrySetResult());
 Console.WriteLine("ready");
-await Task.Delay(Timeout.Infinite);
+await stop.Task;
