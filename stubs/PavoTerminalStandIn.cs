@@ -2,8 +2,9 @@
 // It keeps its serial number, the fingerprint it was paired with, its last transaction sequence and
 // the invoices it issued, checks every request's TransactionHandle against them, and computes each
 // answer from the request and that state. It takes a sale's payment itself, by the payment type it
-// was started with. Its self-signed certificate's issuer contains "pavopaypos".
+// was started with. It answers with the certificate it is given.
 using System.Net;
+using System.Security.Cryptography.X509Certificates;
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -25,9 +26,9 @@ sealed class PavoTerminalStandIn(string serialNumber, int paymentType)
     string? _pairedFingerprint;
     int _lastSequence, _sales;
 
-    public async Task StartAsync(int port)
+    public async Task StartAsync(int port, X509Certificate2 certificate)
     {
-        var app = StandInHost.Https(port, StandInHost.SelfSigned("CN=pavopaypos terminal stand-in", null));
+        var app = StandInHost.Https(port, certificate);
         app.MapPost("/{operation}", async (string operation, HttpRequest request) =>
         {
             var body = await JsonNode.ParseAsync(request.Body);

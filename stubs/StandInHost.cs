@@ -1,4 +1,5 @@
-// What the HTTPS stand-ins share: a Kestrel host on loopback and a self-signed certificate.
+// What the HTTPS stand-ins share: a Kestrel host on loopback and a self-signed certificate for
+// localhost and 127.0.0.1.
 using System.Net;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -16,16 +17,14 @@ static class StandInHost
         return builder.Build();
     }
 
-    public static X509Certificate2 SelfSigned(string subject, string? dnsName)
+    public static X509Certificate2 SelfSigned(string subject)
     {
         using var key = RSA.Create(2048);
         var request = new CertificateRequest(subject, key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-        if (dnsName != null)
-        {
-            var names = new SubjectAlternativeNameBuilder();
-            names.AddDnsName(dnsName);
-            request.CertificateExtensions.Add(names.Build());
-        }
+        var names = new SubjectAlternativeNameBuilder();
+        names.AddDnsName("localhost");
+        names.AddIpAddress(IPAddress.Loopback);
+        request.CertificateExtensions.Add(names.Build());
         request.CertificateExtensions.Add(new X509EnhancedKeyUsageExtension(new OidCollection { new Oid("1.3.6.1.5.5.7.3.1") }, false));
         using var certificate = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddYears(1));
         return X509CertificateLoader.LoadPkcs12(certificate.Export(X509ContentType.Pfx), null);

@@ -2,8 +2,8 @@
 // answers Login, CancelAdisyon and SendAdisyon as the WCF client of Reference.cs sends them: it
 // checks the credentials it was started with and the sessions it gave out, parses each document it
 // receives from its bytes as a receiver does, checks that it is a UBL CreditNote with the request's
-// UUID, and keeps it in its store folder. Its self-signed certificate for localhost is written as a
-// PEM file, for the program to trust through SSL_CERT_FILE.
+// UUID, and keeps it in its store folder. It answers with the certificate it is given.
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
@@ -18,11 +18,9 @@ sealed class ZalmezoStandIn(string user, string password, string store)
 
     readonly HashSet<string> _sessions = new();
 
-    public async Task StartAsync(int port, string certificatePem)
+    public async Task StartAsync(int port, X509Certificate2 certificate)
     {
         Directory.CreateDirectory(store);
-        var certificate = StandInHost.SelfSigned("CN=localhost", "localhost");
-        File.WriteAllText(certificatePem, certificate.ExportCertificatePem());
         var app = StandInHost.Https(port, certificate);
         app.MapPost("/{**path}", async (HttpRequest request) =>
         {

@@ -7,13 +7,6 @@ public class EAdisyonTests
 {
     static readonly XNamespace Cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
 
-    static ProgramRun Run(StubHost stubs, Action<System.Text.Json.Nodes.JsonNode>? settings = null)
-    {
-        var run = new ProgramRun(s => { stubs.Point(s); settings?.Invoke(s); });
-        run.Environment["SSL_CERT_FILE"] = stubs.ZalmezoCertificate;
-        return run;
-    }
-
     static string? Alan(StubHost stubs)
     {
         using var db = stubs.Database();
@@ -24,20 +17,20 @@ public class EAdisyonTests
     public void BillArrivesAsACreditNoteAndItsUuidIsKeptInAlan()
     {
         using var stubs = new StubHost();
-        using var run = Run(stubs);
+        using var run = stubs.Program();
         Assert.Equal(0, run.Run("2001", "1", "eadisyon"));
         var uuid = Alan(stubs);
         var document = XDocument.Load(Path.Combine(stubs.ZalmezoStore, uuid + ".xml")).Root!;
         Assert.Equal("CreditNote", document.Name.LocalName);
         Assert.Equal(uuid, (string?)document.Element(Cbc + "UUID"));
-        Assert.Equal("ERB2025000002001", (string?)document.Element(Cbc + "ID"));
+        Assert.Equal($"ERB{DateTime.Now.Year}000002001", (string?)document.Element(Cbc + "ID"));
     }
 
     [Fact]
     public void SendingTheBillAgainCancelsTheEarlierDocumentFirst()
     {
         using var stubs = new StubHost();
-        using var run = Run(stubs);
+        using var run = stubs.Program();
         Assert.Equal(0, run.Run("2001", "1", "eadisyon"));
         var first = Alan(stubs);
         Assert.Equal(0, run.Run("2001", "1", "eadisyon"));
@@ -51,7 +44,7 @@ public class EAdisyonTests
     public void WrongCredentialsExitWithTheFailureCode()
     {
         using var stubs = new StubHost();
-        using var run = Run(stubs, s => s["ZALMEZO"]!["Password"] = "yanlis");
+        using var run = stubs.Program(s => s["ZALMEZO"]!["Password"] = "yanlis");
         Assert.Equal(55, run.Run("2001", "1", "eadisyon"));
         Assert.Contains("Kullanıcı adı veya şifre hatalı.", run.Output);
         Assert.Null(Alan(stubs));
@@ -61,7 +54,7 @@ public class EAdisyonTests
     public void SettingsWithoutZalmezoExitMinusOne()
     {
         using var stubs = new StubHost();
-        using var run = Run(stubs, s => s.AsObject().Remove("ZALMEZO"));
+        using var run = stubs.Program(s => s.AsObject().Remove("ZALMEZO"));
         Assert.Equal(-1, run.Run("2001", "1", "eadisyon"));
         Assert.Contains("E-Adisyon işlemleri için ZALMEZO gereklidir.", run.Output);
     }

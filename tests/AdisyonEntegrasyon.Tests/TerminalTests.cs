@@ -15,7 +15,7 @@ public class TerminalTests
     public void UnpairedDeviceIsPairedFirstAndTheStateIsSaved()
     {
         using var stubs = new StubHost();
-        using var run = new ProgramRun(stubs.Point);
+        using var run = stubs.Program();
         Assert.Equal(0, run.Run("2001", "1"));
         var device = run.Settings["PosCihazlar"]![0]!;
         Assert.True((bool)device["IsPaired"]!);
@@ -26,9 +26,19 @@ public class TerminalTests
     public void PairingRefusedByTheTerminalExits73()
     {
         using var stubs = new StubHost();
-        using var run = new ProgramRun(s => { stubs.Point(s); s["PosCihazlar"]![0]!["SerialNumber"] = "PAV99999999"; });
+        using var run = stubs.Program(s => s["PosCihazlar"]![0]!["SerialNumber"] = "PAV99999999");
         Assert.Equal(73, run.Run("2001", "1"));
         Assert.Contains("Seri numarası uyuşmazlığı.", run.Output);
+        Assert.False((bool)run.Settings["PosCihazlar"]![0]!["IsPaired"]!);
+    }
+
+    [Fact]
+    public void TerminalWhoseCertificateIsNotTrustedIsNotPaired()
+    {
+        using var stubs = new StubHost();
+        using var run = new ProgramRun(stubs.Point);
+        Assert.Equal(73, run.Run("2001", "1"));
+        Assert.Contains("Pair işlemi sırasında beklenmedik hata.", run.Output);
         Assert.False((bool)run.Settings["PosCihazlar"]![0]!["IsPaired"]!);
     }
 
@@ -36,7 +46,7 @@ public class TerminalTests
     public void SaleWritesThePaymentsAndNumbersIntoTheBill()
     {
         using var stubs = new StubHost();
-        using var run = new ProgramRun(stubs.Point);
+        using var run = stubs.Program();
         Assert.Equal(0, run.Run("2001", "1"));
         var bill = Bill(stubs, 2001);
         Assert.Equal((230m, 0m, 0m), (bill.ONAKIT, bill.OKK, bill.OTICKET));
@@ -48,7 +58,7 @@ public class TerminalTests
     public void CardPaymentLandsInOKK()
     {
         using var stubs = new StubHost("--pavo-payment", "2");
-        using var run = new ProgramRun(stubs.Point);
+        using var run = stubs.Program();
         Assert.Equal(0, run.Run("2001", "1"));
         var bill = Bill(stubs, 2001);
         Assert.Equal((0m, 230m, 0m), (bill.ONAKIT, bill.OKK, bill.OTICKET));
@@ -58,7 +68,7 @@ public class TerminalTests
     public void CancelMarksTheBillIptalAndASecondCancelExits1()
     {
         using var stubs = new StubHost();
-        using var run = new ProgramRun(stubs.Point);
+        using var run = stubs.Program();
         Assert.Equal(0, run.Run("2001", "1"));
         Assert.Equal(0, run.Run("2001", "1", "iade"));
         Assert.Contains("İade başarılı", run.Output);
@@ -70,7 +80,7 @@ public class TerminalTests
     public void CancelRefusedByTheTerminalExits44()
     {
         using var stubs = new StubHost();
-        using var run = new ProgramRun(stubs.Point);
+        using var run = stubs.Program();
         using (var db = stubs.Database())
             db.Execute("UPDATE A_Adisyon SET OKCCihazNo=@Seri, FaturaNo=@No WHERE ID=@ID", new { Seri = "PAV00000001", No = "YOK", ID = 2001 });
         Assert.Equal(44, run.Run("2001", "1", "iade"));
@@ -81,7 +91,7 @@ public class TerminalTests
     public void SequenceBehindTheTerminalIsRecoveredByTheRetry()
     {
         using var stubs = new StubHost();
-        using var run = new ProgramRun(stubs.Point);
+        using var run = stubs.Program();
         Assert.Equal(0, run.Run("2001", "1"));
         File.WriteAllText(run.SettingsPath, File.ReadAllText(run.SettingsPath).Replace("\"TransactionSequence\": 3", "\"TransactionSequence\": 1"));
         Assert.Equal(0, run.Run("2001", "1"));
@@ -93,7 +103,7 @@ public class TerminalTests
     public void TerminalErrorExitsWithTheTerminalsCode()
     {
         using var stubs = new StubHost();
-        using var run = new ProgramRun(stubs.Point);
+        using var run = stubs.Program();
         Assert.Equal(28, run.Run("2002", "1"));
         Assert.Contains("Sepet boş olamaz.", run.Output);
     }

@@ -190,8 +190,8 @@ namespace AdisyonEntegrasyon.Mappers
 
                 decimal kdvTutari = satir.KdvTutari;
 
-                // The line amount is stored tax-inclusive. TutarHesapla relies on this and
-                // subtracts the tax again to recover the net amount.
+                // The line amount and unit price are net, as is the document's line total;
+                // TutarHesapla adds the tax back for the gross amount.
                 CreditNoteLineType noteLine = new CreditNoteLineType
                 {
                     Id = new UblIdType { Value = lineNo.ToString() },
@@ -203,7 +203,7 @@ namespace AdisyonEntegrasyon.Mappers
                     LineExtensionAmount = new LineExtensionAmountType
                     {
                         CurrencyId = "TRY",
-                        Value = satir.KDVHaricTutar + satir.KdvTutari
+                        Value = satir.KDVHaricTutar
                     },
                     TaxTotal =
                     {
@@ -240,12 +240,11 @@ namespace AdisyonEntegrasyon.Mappers
                     },
                     Price = new PriceType
                     {
-                        PriceAmount = new PriceAmountType { CurrencyId = "TRY", Value = (satir.KDVHaricTutar + satir.KdvTutari) / satir.ADET }
+                        PriceAmount = new PriceAmountType { CurrencyId = "TRY", Value = satir.ADET == 0 ? 0 : satir.KDVHaricTutar / satir.ADET }
                     }
                 };
 
-                // Every line is added, including zero-quantity ones. For those, the unit price
-                // division above throws DivideByZeroException before this point.
+                // Every line is added, including zero-quantity ones, whose unit price is 0.
                 noteLines.Add(noteLine);
             }
 
@@ -254,7 +253,7 @@ namespace AdisyonEntegrasyon.Mappers
 
         /// <summary>
         /// Derives document totals from the mapped lines rather than the bill header. For a line of
-        /// 110 including 10 tax, this gives net 100, gross 110 and tax 10. An empty line list gives
+        /// net 100 with 10 tax, this gives net 100, gross 110 and tax 10. An empty line list gives
         /// three zeros.
         /// </summary>
         static (decimal kdvHaric, decimal kdvDahil, decimal kdvToplam) TutarHesapla(Collection<CreditNoteLineType> lines)
@@ -263,8 +262,8 @@ namespace AdisyonEntegrasyon.Mappers
             foreach (CreditNoteLineType line in lines)
             {
                 kdvTutar += line.TaxTotal.First().TaxAmount.Value;
-                kdvHaric += line.LineExtensionAmount.Value - line.TaxTotal.First().TaxAmount.Value;
-                kdvDahil += line.LineExtensionAmount.Value;
+                kdvHaric += line.LineExtensionAmount.Value;
+                kdvDahil += line.LineExtensionAmount.Value + line.TaxTotal.First().TaxAmount.Value;
             }
 
             return (kdvHaric, kdvDahil, kdvTutar);
@@ -314,7 +313,7 @@ namespace AdisyonEntegrasyon.Mappers
                 },
                 Id = new UblIdType
                 {
-                    Value = $"ERB2025{dto.Adisyon.ID.ToString().PadLeft(9, '0')}"
+                    Value = $"ERB{DateTime.Now.Year}{dto.Adisyon.ID.ToString().PadLeft(9, '0')}"
 
                 },
                 Uuid = new UblUuidType

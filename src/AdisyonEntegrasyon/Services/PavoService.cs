@@ -4,6 +4,7 @@ using System.Text.Json;
 using Serilog;
 using System;
 using System.Net.Http;
+using System.Net.Security;
 using System.Text;
 using System.Linq;
 using System.Threading.Tasks;
@@ -30,7 +31,7 @@ namespace AdisyonEntegrasyon.Services
             _handler = new HttpClientHandler
             {
                 ServerCertificateCustomValidationCallback = (msg, cert, chain, errors) =>
-                    cert?.Issuer.Contains("pavopaypos", StringComparison.OrdinalIgnoreCase) ?? false
+                    errors == SslPolicyErrors.None && (cert?.Issuer.Contains("pavopaypos", StringComparison.OrdinalIgnoreCase) ?? false)
             };
         }
         private void SaveSettings() => SettingsHelper.SaveSettings(_settings, _appSettingsFile);
@@ -162,6 +163,7 @@ namespace AdisyonEntegrasyon.Services
                         pavoResp = JsonSerializer.Deserialize<CompleteSaveResponseDto>(respStr);
                         if (pavoResp?.HasError == true)
                         {
+                            errorMessage = GetPavoErrorDescription(pavoResp.ErrorCode, pavoResp.Message);
                             _logger.Error("Sequence yenileme hatası: " + errorMessage);
                             return new CompleteSaleResponse { Success = false, ErrorCode = pavoResp.ErrorCode, ErrorMessage = errorMessage };
                         }

@@ -26,6 +26,7 @@ namespace AdisyonEntegrasyon.Services
         /// </summary>
         public async Task<(bool success, string? uuid, string? belgeNo)> AdisyonGonder(AdisyonDto dto)
         {
+            EAdisyonZALMEZOClient? client = null;
             try
             {
                 _logger.Information($"E-Adisyon gonderiliyor: {dto.Adisyon.ID}");
@@ -33,7 +34,7 @@ namespace AdisyonEntegrasyon.Services
                 var endpointAddress = new EndpointAddress(_settings.ApiEndpoint);
                 var binding = ZALMEZORequestMappers.PrepareBinding();
 
-                var client = new EAdisyonZALMEZOClient(binding, endpointAddress);
+                client = new EAdisyonZALMEZOClient(binding, endpointAddress);
 
                 var loginRequest = ZALMEZORequestMappers.PrepareLoginRequest(_settings.Username, _settings.Password);
                 var login = await client.LoginAsync(loginRequest);
@@ -55,7 +56,7 @@ namespace AdisyonEntegrasyon.Services
                 // The xsi:type attribute written for the additional document reference is stripped
                 // from the XML; the match is exact text, spacing included.
                 var adisyonUbl = XmlHelpers.SerializeToXmlString(creditNote, XmlHelpers.GetXmlNamespaces())
-                    .Replace(" xsi:type=\"cac: AdditionalDocumentReference\"", "");
+                    .Replace(" xsi:type=\"cac:AdditionalDocumentReference\"", "");
 
                 AdisyonSendRequest.ADISYON adisyon = ZALMEZORequestMappers.MapAdisyon(adisyonUbl, creditNote.Uuid.Value);
                 AdisyonSendRequest request = ZALMEZORequestMappers.PrepareSendAdisyonRequest(sessionId, adisyon);
@@ -73,6 +74,11 @@ namespace AdisyonEntegrasyon.Services
             {
                 _logger.Error(ex, "Hata");
                 return (false, null, null);
+            }
+            finally
+            {
+                // The channel is released whether the call succeeded or faulted.
+                client?.Abort();
             }
         }
     }
