@@ -8,7 +8,7 @@ public class PavoResponseDto
     public TransactionHandle? TransactionHandle { get; set; }
 }
 
-public class CompleteSaveResponseDto : PavoResponseDto
+public class CompleteSaleResponseDto : PavoResponseDto
 {
     public CompleteSaleDataDto? Data { get; set; }
 }

@@ -149,7 +149,7 @@ namespace AdisyonEntegrasyon.Services
                 var response = await httpClient.PostAsync(url, content);
                 string respStr = await response.Content.ReadAsStringAsync();
 
-                var pavoResp = JsonSerializer.Deserialize<CompleteSaveResponseDto>(respStr);
+                var pavoResp = JsonSerializer.Deserialize<CompleteSaleResponseDto>(respStr);
                 if (pavoResp?.HasError == true)
                 {
                     string errorMessage = GetPavoErrorDescription(pavoResp.ErrorCode, pavoResp.Message);
@@ -160,7 +160,7 @@ namespace AdisyonEntegrasyon.Services
                         content = new StringContent(JsonSerializer.Serialize(request), Encoding.UTF8, "application/json");
                         response = await httpClient.PostAsync(url, content);
                         respStr = await response.Content.ReadAsStringAsync();
-                        pavoResp = JsonSerializer.Deserialize<CompleteSaveResponseDto>(respStr);
+                        pavoResp = JsonSerializer.Deserialize<CompleteSaleResponseDto>(respStr);
                         if (pavoResp?.HasError == true)
                         {
                             errorMessage = GetPavoErrorDescription(pavoResp.ErrorCode, pavoResp.Message);
