@@ -17,12 +17,12 @@ namespace AdisyonEntegrasyon.Services
     {
         private readonly ILogger _logger;
         private readonly HttpClientHandler _handler;
-        private readonly AdisyonEntegrasyon.Models.Settings _settings;
-        private readonly AdisyonEntegrasyon.Models.PavoSettings _device;
+        private readonly Settings _settings;
+        private readonly PavoSettings _device;
         private readonly string _appSettingsFile;
 
 
-        public PavoService(ILogger logger, AdisyonEntegrasyon.Models.Settings settings, AdisyonEntegrasyon.Models.PavoSettings device, string appSettingsFile)
+        public PavoService(ILogger logger, Settings settings, PavoSettings device, string appSettingsFile)
         {
             _logger = logger;
             _settings = settings;
