@@ -31,17 +31,17 @@ namespace AdisyonEntegrasyon.Mappers
                 AllowCookies = false,
                 BypassProxyOnLocal = false,
                 MaxBufferSize = int.MaxValue,
-                MaxBufferPoolSize = 2147483647,
-                MaxReceivedMessageSize = 2147483647,
+                MaxBufferPoolSize = int.MaxValue,
+                MaxReceivedMessageSize = int.MaxValue,
                 TextEncoding = System.Text.Encoding.UTF8,
                 TransferMode = TransferMode.Buffered,
                 UseDefaultWebProxy = true,
                 ReaderQuotas =
                   {
-                    MaxArrayLength =2147483647
+                    MaxArrayLength =int.MaxValue
                     ,
                     MaxBytesPerRead = 4096,
-                    MaxNameTableCharCount = 2147483647
+                    MaxNameTableCharCount = int.MaxValue
                 },
 
                 Security =
