@@ -1,5 +1,4 @@
 using System.Linq;
-using Dapper;
 using AdisyonEntegrasyon.Dto;
 using AdisyonEntegrasyon.Entities;
 using AdisyonEntegrasyon.Models;
@@ -57,20 +56,15 @@ public static class PavoMapper
             .Where(s => s.TUTAR > 0m)
             .Select(satir => MapOut(satir, dto.Urunler.First(urun => urun.KODU == satir.URUNKODU)));
 
-        var mainSaleType = MainDocumentType.Etfde;
-        var sendPhone = false;
-        var sendEmail = false;
-
-        decimal totalPrice = addedSaleItems.Sum(item => item.TotalPriceAmount);
         var sale = new Sale()
         {
             RefererApp = "ZenmeLia Adisyon",
             RefererAppVersion = "1.0",
-            MainDocumentType = mainSaleType,
+            MainDocumentType = MainDocumentType.Etfde,
             GrossPrice = dto.Adisyon.TOPLAM,
             TotalPrice = dto.Adisyon.TOPLAM,
-            SendPhoneNotification = sendPhone,
-            SendEMailNotification = sendEmail,
+            SendPhoneNotification = false,
+            SendEMailNotification = false,
             AddedSaleItems = addedSaleItems.ToList(),
             PaymentInformations = null
         };
