@@ -283,7 +283,7 @@ namespace AdisyonEntegrasyon.Mappers
             DocumentReferenceType referans = new DocumentReferenceType
             {
                 Id = new UblIdType { Value = sessionId, SchemeId = "ADISYON_SESSION" },
-                IssueDate = new Oasis.Names.Specification.Ubl.Schema.Xsd.CommonBasicComponents._2.IssueDateType { Value = dto.Adisyon.PTARIH },
+                IssueDate = new IssueDateType { Value = dto.Adisyon.PTARIH },
                 DocumentDescription = new Collection<DocumentDescriptionType>
                 {
                      new DocumentDescriptionType { Value = "ADISYON" }
@@ -295,19 +295,19 @@ namespace AdisyonEntegrasyon.Mappers
             CreditNoteType creditNoteType = new CreditNoteType
             {
                 AdditionalDocumentReference = new Collection<DocumentReferenceType> { referans },
-                DocumentCurrencyCode = new Oasis.Names.Specification.Ubl.Schema.Xsd.CommonBasicComponents._2.DocumentCurrencyCodeType
+                DocumentCurrencyCode = new DocumentCurrencyCodeType
                 {
                     Value = "TRY"
                 },
-                UblVersionId = new Oasis.Names.Specification.Ubl.Schema.Xsd.CommonBasicComponents._2.UblVersionIdType
+                UblVersionId = new UblVersionIdType
                 {
                     Value = "2.1"
                 },
-                CustomizationId = new Oasis.Names.Specification.Ubl.Schema.Xsd.CommonBasicComponents._2.CustomizationIdType
+                CustomizationId = new CustomizationIdType
                 {
                     Value = "TR.1.2.1"
                 },
-                ProfileId = new Oasis.Names.Specification.Ubl.Schema.Xsd.CommonBasicComponents._2.ProfileIdType
+                ProfileId = new ProfileIdType
                 {
                     Value = "EARSIVBELGE"
                 },
@@ -320,19 +320,19 @@ namespace AdisyonEntegrasyon.Mappers
                 {
                     Value = Guid.NewGuid().ToString()
                 },
-                CopyIndicator = new Oasis.Names.Specification.Ubl.Schema.Xsd.CommonBasicComponents._2.CopyIndicatorType
+                CopyIndicator = new CopyIndicatorType
                 {
                     Value = false
                 },
-                IssueDate = new Oasis.Names.Specification.Ubl.Schema.Xsd.CommonBasicComponents._2.IssueDateType
+                IssueDate = new IssueDateType
                 {
                     Value = DateTime.Now
                 },
-                IssueTime = new Oasis.Names.Specification.Ubl.Schema.Xsd.CommonBasicComponents._2.IssueTimeType
+                IssueTime = new IssueTimeType
                 {
                     Value = DateTime.Now
                 },
-                CreditNoteTypeCode = new Oasis.Names.Specification.Ubl.Schema.Xsd.CommonBasicComponents._2.CreditNoteTypeCodeType
+                CreditNoteTypeCode = new CreditNoteTypeCodeType
                 {
                     Value = "ADISYON"
                 },
